@@ -51,5 +51,27 @@ namespace TOEFL_IBT.ServiceReferenceTOELF_IBT {
         public event System.EventHandler<SelectLoaiPhanThiByIDCompletedEventArgs> SelectLoaiPhanThiByIDCompleted;
 
         public event System.EventHandler<SelectLoaiPhanThiByMaDoanVanCompletedEventArgs> SelectLoaiPhanThiByMaDoanVanCompleted;
+
+        public ServiceTOEF_IBTClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) {
+        }
+
+        public DoanVan[] SelectDoanVanByCapDo(int capDo) {
+            return base.Channel.SelectDoanVanByCapDo(capDo);
+        }
+
+        public void SelectDoanVanByCapDoAsync(int capDo) {
+            System.Threading.ThreadPool.QueueUserWorkItem(state => {
+                SelectDoanVanByCapDoCompletedEventArgs e = new SelectDoanVanByCapDoCompletedEventArgs();
+                try {
+                    e.Result = this.SelectDoanVanByCapDo(capDo);
+                }
+                catch (System.Exception error) {
+                    e.Error = error;
+                }
+                if ((this.SelectDoanVanByCapDoCompleted != null)) {
+                    this.SelectDoanVanByCapDoCompleted(this, e);
+                }
+            });
+        }
     }
 }
